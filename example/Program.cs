@@ -13,3 +13,16 @@ try {
 } catch (Java.Lang.Throwable e) {
 	Console.WriteLine ($"ValueOf(\"WEATHER\") raised {e.GetType ()}: {e.Message}");
 }
+
+Console.WriteLine ("== Card keys and providers");
+var contentCards = CardKey.Provider.ContentCards;
+var newsFeed = CardKey.Provider.NewsFeed;
+foreach (CardKey key in new[] { CardKey.Id, CardKey.Type, CardKey.ExpiresAt, CardKey.ShortNewsUrl })
+	Console.WriteLine ($"{key}: ContentCardsKey={key.ContentCardsKey} FeedKey={key.FeedKey} GetKey: content cards={contentCards.GetKey (key)} news feed={newsFeed.GetKey (key)}");
+Console.WriteLine ($"Values().Length = {CardKey.Values ().Length}");
+Console.WriteLine ($"IsContentCardProvider: content cards={contentCards.IsContentCardProvider} news feed={newsFeed.IsContentCardProvider}");
+var json = new Org.Json.JSONObject ("{\"type\": \"short_news\", \"cardType\": \"captioned-image\"}");
+Console.WriteLine ($"GetCardTypeFromJson({json}): content cards={contentCards.GetCardTypeFromJson (json)} news feed={newsFeed.GetCardTypeFromJson (json)}");
+Console.WriteLine ($"GetServerKeyFromCardType(TextAnnouncement): content cards={contentCards.GetServerKeyFromCardType (CardType.TextAnnouncement)} news feed={newsFeed.GetServerKeyFromCardType (CardType.TextAnnouncement)}");
+var unknown = new Org.Json.JSONObject ("{\"type\": \"poll\"}");
+Console.WriteLine ($"GetCardTypeFromJson({unknown}): content cards={contentCards.GetCardTypeFromJson (unknown)?.ToString () ?? "null"}");
