@@ -5,6 +5,8 @@ using Com.Calvitia;
 using Com.Calvitia.Enums;
 using Com.Calvitia.Events;
 using Com.Calvitia.Models;
+using Com.Calvitia.UI.Contentcards.Listeners;
+using Com.Calvitia.UI.Contentcards.Managers;
 using Java.Interop;
 
 Console.WriteLine ("== Card categories");
@@ -52,6 +54,44 @@ CalvitiaInternal.RequestGeofenceRefresh (context, false);
 CalvitiaInternal.RequestGeofenceRefresh (context, true);
 CalvitiaInternal.RetryInAppMessage (context, inAppMessage);
 CalvitiaInternal.Instance.ReenqueueInAppMessage (context, inAppMessage);
+
+Console.WriteLine ("== Content cards manager and its events");
+CalvitiaInternal.AddSerializedContentCardToStorage (context, "{\"id\": \"card-2\", \"type\": \"short_news\", \"short_news_url\": \"https://example.com/news\"}", "user-42");
+var manager = CalvitiaContentCardsManager.Instance;
+// The binding has no accessor for the Java field Companion, so the example reads it through JNIEnv.
+IntPtr managerClass = JNIEnv.FindClass ("com/calvitia/ui/contentcards/managers/CalvitiaContentCardsManager");
+var companion = Java.Lang.Object.GetObject<CalvitiaContentCardsManager.Companion> (JNIEnv.GetStaticObjectField (managerClass,
+		JNIEnv.GetStaticFieldID (managerClass, "Companion", "Lcom/calvitia/ui/contentcards/managers/CalvitiaContentCardsManager$Companion;")), JniHandleOwnership.TransferLocalRef)!;
+Console.WriteLine ($"Companion.Instance is Instance: {ReferenceEquals (companion.Instance, manager)}");
+Console.WriteLine ($"Listener before subscribing: {manager.ContentCardsActionListener?.GetType ().Name}");
+EventHandler<ContentCardClickedEventArgs> leaveHandled = (sender, e) => Console.WriteLine ($"ContentCardClicked: {e.Card} with {e.CardAction}; Handled left {e.Handled}");
+EventHandler<ContentCardClickedEventArgs> notHandled = (sender, e) => {
+	e.Handled = false;
+	Console.WriteLine ($"ContentCardClicked: {e.Card} with {e.CardAction}; Handled set {e.Handled}");
+};
+manager.ContentCardClicked += leaveHandled;
+manager.ContentCardDismissed += (sender, e) => Console.WriteLine ($"ContentCardDismissed: {e.Card} in {e.Context}");
+Console.WriteLine ($"Listener after subscribing: {manager.ContentCardsActionListener?.GetType ().Name}");
+// A person taps and swipes cards on the content cards screen; the example plays that part through JNIEnv.
+OnScreen ("tap", context, "user-42", "card-1");
+manager.ContentCardClicked -= leaveHandled;
+manager.ContentCardClicked += notHandled;
+OnScreen ("tap", context, "user-42", "card-2");
+OnScreen ("dismiss", context, "user-42", "card-1");
+
+static unsafe void OnScreen (string gesture, Android.Content.Context context, string userId, string cardId)
+{
+	IntPtr screen = JNIEnv.FindClass ("com/calvitia/ui/contentcards/ContentCardsScreen");
+	IntPtr native_userId = JNIEnv.NewString (userId);
+	IntPtr native_cardId = JNIEnv.NewString (cardId);
+	JniArgumentValue* args = stackalloc JniArgumentValue [3];
+	args [0] = new JniArgumentValue (context);
+	args [1] = new JniArgumentValue (native_userId);
+	args [2] = new JniArgumentValue (native_cardId);
+	JNIEnv.CallStaticVoidMethod (screen, JNIEnv.GetStaticMethodID (screen, gesture, "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;)V"), args);
+	JNIEnv.DeleteLocalRef (native_userId);
+	JNIEnv.DeleteLocalRef (native_cardId);
+}
 
 static unsafe T NewJavaObject<T> (string jniClassName, string signature, params JniArgumentValue[] args) where T : class, IJavaObject
 {
