@@ -20,7 +20,7 @@ namespace Android.Runtime {
 		[ThreadStatic] static IntPtr env;
 		static readonly Dictionary<string, IntPtr> classes = new Dictionary<string, IntPtr> ();
 		static readonly HashSet<string> bound = new HashSet<string> ();
-		static IntPtr system_class, class_class, throwable_class, identity_hash, get_name, get_message, to_string;
+		static IntPtr system_class, class_class, throwable_class, runtime_exception_class, identity_hash, get_name, get_message, to_string;
 
 		/// <summary>This thread's JNIEnv*; the thread attaches to the JVM on first use.</summary>
 		static IntPtr Env {
@@ -313,7 +313,7 @@ namespace Android.Runtime {
 		internal static void RaiseInJava (Exception e)
 		{
 			fixed (byte* message = Utf8 (e.Message))
-				((delegate* unmanaged<IntPtr, IntPtr, byte*, int>) Fn (14)) (Env, FindClass ("java/lang/RuntimeException"), message);
+				((delegate* unmanaged<IntPtr, IntPtr, byte*, int>) Fn (14)) (Env, FindClass ("java/lang/RuntimeException", ref runtime_exception_class), message);
 		}
 	}
 }
