@@ -46,7 +46,9 @@ namespace Java.Lang {
 		public override unsafe string? ToString () => handle == IntPtr.Zero ? base.ToString () :
 			JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("toString.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 
-		public void Dispose ()
+		public void Dispose () => Dispose (true);
+
+		protected virtual void Dispose (bool disposing)
 		{
 			if (handle == IntPtr.Zero)
 				return;
