@@ -19,7 +19,6 @@ namespace Android.Runtime {
 		static IntPtr vm;
 		[ThreadStatic] static IntPtr env;
 		static readonly Dictionary<string, IntPtr> classes = new Dictionary<string, IntPtr> ();
-		static readonly HashSet<string> bound = new HashSet<string> ();
 		static IntPtr system_class, class_class, throwable_class, runtime_exception_class, identity_hash, get_name, get_message, to_string;
 
 		/// <summary>This thread's JNIEnv*; the thread attaches to the JVM on first use.</summary>
@@ -260,11 +259,10 @@ namespace Android.Runtime {
 		{
 			IntPtr kls;
 			lock (classes)
-				if (!classes.TryGetValue (jniClassName, out kls))
+				if (!classes.TryGetValue (jniClassName, out kls)) {
 					classes.Add (jniClassName, kls = FindClass (jniClassName));
-			lock (bound)
-				if (bound.Add (jniClassName))
 					RegisterNativeMethods (jniClassName, kls);
+				}
 			return AllocObject (kls);
 		}
 
